@@ -215,10 +215,11 @@ namespace G3Set
 
                             if (param.getValue() != null)
                             {
-                                if (param.getValue().Trim() != "")
+                                if (param.getValue().Trim() != "" && param.getValue().Trim() != ":-:")
                                 {
-                                    // A timer is shown as On when its stored value is not blank.
-                                    // It is shown as Off when the value is blank or null.
+                                    // A timer is shown as On when its stored value is neither
+                                    // blank nor ":-:", the value an Off timer is saved as. It is
+                                    // shown as Off when the value is blank, ":-:" or null.
                                     if (name.Substring(index + 1).ToUpper() == "ON")
                                     {
                                         ((RadioButton)ctl.Controls[i]).Checked = true;
