@@ -860,7 +860,7 @@ namespace G3Set
 
         /// <summary>
         /// Uses the saved default file if there is one. Otherwise it reloads the main form's
-        /// current camera set.
+        /// current camera set. Then the panels follow the checked mode, as after Auto.
         /// </summary>
         private void btnDefault_Click(object sender, EventArgs e)
         {
@@ -872,6 +872,7 @@ namespace G3Set
             }
             else
                 loaddefaultvalues(this);//原来程序提供的默认参数
+            checkMode();
         }
         //加载配置
         private void btnLoad_Click(object sender, EventArgs e)

@@ -154,20 +154,21 @@ public class NetSetTests : App
     {
         FormNetSet form = Net();
         string file = Here + "\\Config\\NetSet.cfg";
-        Get<ComboBox>(form, "vCountry").SelectedIndex = 1;
+        Get<ComboBox>(form, "vOperator").SelectedIndex = 1;
         Check(form, "vNetMode_MMS");
         Get<TextBox>(form, "vPhoneNumber").Text = "+15550100";
-        Write(form, file);
+        string written = Write(form, file);
 
         Get<Button>(form, "btnDefault").PerformClick();
         Assert.Equal("mms.alpha", Text(form, "vMMSAPN"));
         // what btnLoad_Click does with the file chosen in its dialog
         Field<CameraSet>(form, "cameraset").setValues(Read(file));
         Call(form, "loadvalues", form, 1);
-        Assert.Equal("mms.gamma", Text(form, "vMMSAPN"));
-        Assert.Equal("80", Text(form, "vMMSProxyPort"));
+        Assert.Equal("mms.beta", Text(form, "vMMSAPN"));
+        Assert.Equal("9201", Text(form, "vMMSProxyPort"));
         Assert.Equal("+15550100", Text(form, "vPhoneNumber"));
         Assert.True(Get<RadioButton>(form, "vNetMode_MMS").Checked);
+        Assert.Equal(written, Write(form, file));
     }
 
     [Fact]
