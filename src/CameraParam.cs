@@ -71,12 +71,11 @@ namespace G3Set
         }
 
         /// <summary>
-        /// Looks optiondefault up among the option codes; after setValue has set it to an option
-        /// name, this lookup only succeeds if that name also appears as a code.
+        /// Looks optiondefault, the option name that setValue stores, up among the option names.
         /// </summary>
         public string getOptionDefaultName()
         {
-            int i = optioncode.IndexOf(optiondefault);
+            int i = optionname.IndexOf(optiondefault);
             if (i >= 0)
                 return optionname[i];
             else

@@ -218,10 +218,10 @@ namespace G3Set
             for (int i = 0; i < parts.Length; i++)
             {
                 int index = parts[i].IndexOf('=');
-                // Reading stops at the first part that has no '='.
-                if (index < 0) break;
-                // The first character of each part is dropped before the code is taken.
-                string ParamCode = parts[i].Substring(1, index - 1);
+                // A part that has no '=', such as the empty one before a leading '*', is skipped.
+                if (index < 0) continue;
+                // The '#' that the written files put before each code is not part of the code.
+                string ParamCode = parts[i].Substring(0, index).TrimStart('#');
                 string ParamValue = parts[i].Substring(index + 1);
                 int directionindex = codes.IndexOf(ParamCode);
                 // Codes this set does not hold are skipped.

@@ -77,21 +77,21 @@ namespace G3Set
                     name = mainForm.languages.getNameLanguage(name);
                     // An empty lookup result keeps the text from the designer.
                     if (name != "")
-                        ((Label)ctl.Controls[i]).Text = mainForm.languages.getNameLanguage(name);
+                        ((Label)ctl.Controls[i]).Text = name;
                 }
                 else if (ctl.Controls[i].GetType().Name == "Button" && ctl.Controls[i].Name.Substring(0, 3) == "btn")
                 {
                     name = ctl.Controls[i].Name.Substring(3);
                     name = mainForm.languages.getNameLanguage(name);
                     if (name != "")
-                        ((Button)ctl.Controls[i]).Text = mainForm.languages.getNameLanguage(name);
+                        ((Button)ctl.Controls[i]).Text = name;
                 }
                 else if (ctl.Controls[i].GetType().Name == "MyButton" && ctl.Controls[i].Name.Substring(0, 3) == "btn")
                 {
                     name = ctl.Controls[i].Name.Substring(3);
                     name = mainForm.languages.getNameLanguage(name);
                     if (name != "")
-                        ((MyControls.MyButton)ctl.Controls[i]).Text = mainForm.languages.getNameLanguage(name);
+                        ((MyControls.MyButton)ctl.Controls[i]).Text = name;
                 }
                 else if (ctl.Controls[i].GetType().Name == "RadioButton" && ctl.Controls[i].Name.Substring(0, 1) == "v")
                 {
@@ -100,7 +100,7 @@ namespace G3Set
                     name = name.Substring(index + 1);
                     name = mainForm.languages.getNameLanguage(name);
                     if (name != "")
-                        ((RadioButton)ctl.Controls[i]).Text = mainForm.languages.getNameLanguage(name);
+                        ((RadioButton)ctl.Controls[i]).Text = name;
                 }
                 else if (ctl.Controls[i].GetType().Name == "Panel")
                 {
@@ -463,8 +463,10 @@ namespace G3Set
                 // CameraSet.cfg.
                 if (txtSelect.Text == "")
                     txtSelect.Text = Environment.CurrentDirectory;
-                writeParams(txtSelect.Text + "\\" + "CameraSet.cfg");
-                MessageBox.Show(mainForm.languages.getNameLanguage("Generate file Success"));
+                if (writeParams(txtSelect.Text + "\\" + "CameraSet.cfg"))
+                    MessageBox.Show(mainForm.languages.getNameLanguage("Generate file Success"));
+                else
+                    MessageBox.Show(mainForm.languages.getNameLanguage("Generate file Fail"));
             }
         }
 
@@ -594,9 +596,10 @@ namespace G3Set
         /// <summary>
         /// Each entry is written as "#code=value*". For example, code 01 with value 2 becomes
         /// "#01=2*". Entries with an empty value or a blank code are left out. The whole string is
-        /// then encrypted into the file.
+        /// then encrypted into the file. Returns false, with the error on the console, when the
+        /// file cannot be written.
         /// </summary>
-        public void writeParams(string filename)
+        public bool writeParams(string filename)
         {
             string buf = "";
             
@@ -613,11 +616,12 @@ namespace G3Set
                     }
                 }
                 mainForm.setinfo.writeEnCryptFile(buf, filename);
-                
+                return true;
             }
             catch (Exception s)
             {
                 Console.WriteLine("异常:" + s.Message);
+                return false;
             }
         }
 
@@ -629,14 +633,14 @@ namespace G3Set
         /// <summary>
         /// When time lapse is not Off, the PIR interval is forced to Off. The video length is then
         /// lowered to the longest option that is still shorter than the lapse time, scanning from
-        /// the last item down and skipping "Off".
+        /// the last item down and skipping "Off"; a video length that is Off is left as it is.
         /// </summary>
         private void checkInterval()
         {
             if (cameraset.getParam("TimeLapse").getOptName(vTimeLapse.SelectedIndex).ToUpper() != "OFF")
             {
                 vPIRInterval.SelectedIndex = cameraset.getParam("PIRInterval").getOptIdx("Off");
-                if (vVideoLength.Text != "")
+                if (vVideoLength.Text != "" && cameraset.getParam("VideoLength").getOptName(vVideoLength.SelectedIndex).ToUpper() != "OFF")
                 {
                     if (compareTime(cameraset.getParam("VideoLength").getOptName(vVideoLength.SelectedIndex), cameraset.getParam("TimeLapse").getOptName(vTimeLapse.SelectedIndex)) >= 0)
                     {
@@ -682,11 +686,13 @@ namespace G3Set
 
         /// <summary>
         /// If the video length is not shorter than the time lapse, time lapse is raised to the
-        /// first option, scanning upward, that is longer than the video length.
+        /// first option, scanning upward, that is longer than the video length. A video length or
+        /// time lapse that is Off is no time and is left as it is.
         /// </summary>
         private void checkVideoLength()
         {
-            if (cameraset.getParam("TimeLapse").getOptName(vTimeLapse.SelectedIndex).ToUpper() != "OFF")
+            if (cameraset.getParam("TimeLapse").getOptName(vTimeLapse.SelectedIndex).ToUpper() != "OFF"
+                && cameraset.getParam("VideoLength").getOptName(vVideoLength.SelectedIndex).ToUpper() != "OFF")
             {
                 if (compareTime(cameraset.getParam("VideoLength").getOptName(vVideoLength.SelectedIndex), cameraset.getParam("TimeLapse").getOptName(vTimeLapse.SelectedIndex)) >= 0)
                 {

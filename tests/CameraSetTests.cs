@@ -14,8 +14,11 @@ public class CameraSetTests : App
     public void OpenShowsEveryStartingValueTranslated()
     {
         Get<ComboBox>(Main, "vLanguage").SelectedIndex = 1;
+        // a text that is also a key is shown as it is, not looked up again
+        Main.languages.currentlanguages["Mode"] = "Camera";
         FormCameraSet form = Camera();
         Assert.Equal("Bildgröße", Get<Label>(form, "lblImageSize").Text);
+        Assert.Equal("Camera", Get<Label>(form, "lblMode").Text);
         Assert.Equal("Kamera", Get<ComboBox>(form, "vMode").Text);
         Assert.Equal("5MP", Get<ComboBox>(form, "vImageSize").Text);
         Assert.Equal("Aus", Get<ComboBox>(form, "vTimeLapse").Text);
@@ -49,6 +52,10 @@ public class CameraSetTests : App
         Assert.Equal("#01=2*#02=1*#03=2*#04=0*#05=1*#06=0042*#07=0*#08=2*#09=0*#10=2*#12=08:30-17:00*#13=:-:*"
             + "#14=1*#15=2*#16=1*#17=2*#18=1*#19=0*", Read(file));
         Assert.DoesNotContain("#01=", File.ReadAllText(file));
+
+        // a folder that is not there: no success, no file
+        Assert.False(form.writeParams(Here + "\\missing\\CameraSet.cfg"));
+        Assert.False(Directory.Exists(Path.Combine(Here, "missing")));
     }
 
     [Fact]
@@ -108,6 +115,9 @@ public class CameraSetTests : App
     [Fact]
     public void EditingRulesKeepTheSettingsConsistent()
     {
+        CameraSet set = (CameraSet)Main.setinfo.defaulSets["Camera"];
+        set.getOptions("VideoLength").Add("Off");
+        set.getParam("VideoLength").optioncode.Add("5");
         FormCameraSet form = Camera();
         ComboBox lapse = Get<ComboBox>(form, "vTimeLapse"), pir = Get<ComboBox>(form, "vPIRInterval");
         ComboBox video = Get<ComboBox>(form, "vVideoLength");
@@ -120,6 +130,13 @@ public class CameraSetTests : App
         Assert.Equal("10s", video.Text);
         pir.SelectedIndex = 2;
         Assert.Equal("Off", lapse.Text);
+
+        // a video length that is Off is no time: neither it nor the lapse moves
+        lapse.SelectedIndex = 1;
+        video.SelectedIndex = 5;
+        Assert.Equal("5s", lapse.Text);
+        lapse.SelectedIndex = 3;
+        Assert.Equal("Off", video.Text);
 
         Get<ComboBox>(form, "vShootingNo").SelectedIndex = 4;
         Get<ComboBox>(form, "vImageSize").SelectedIndex = 4;
@@ -180,7 +197,7 @@ public class CameraSetTests : App
     }
 
     [Fact]
-    public void SetValuesReadsCodeValueEntriesUpToTheFirstWithoutAnEqualsSign()
+    public void SetValuesReadsCodeValueEntriesAndSkipsPartsWithoutAnEqualsSign()
     {
         CameraSet set = Parse();
         set.setValues("#10=1*#99=x*#12=a=b*#13=08:00-09:00*");
@@ -190,7 +207,10 @@ public class CameraSetTests : App
 
         set.setValues("#11=0*broken*#12=late*");
         Assert.Equal("A", set.getDefault("Size"));
-        Assert.Equal("a=b", set.getParam("Note").getValue());
+        Assert.Equal("late", set.getParam("Note").getValue());
+
+        set.setValues("*BINNING=1x1*10=7*");
+        Assert.Equal("High", set.getDefault("Level"));
     }
 
     [Fact]
