@@ -103,21 +103,21 @@ namespace G3Set
                     tagstr = ctl.Controls[i].Name.Substring(3);
                     tagstr = this.languages.getNameLanguage(tagstr);
                     if (tagstr != "")
-                        ((Label)ctl.Controls[i]).Text = this.languages.getNameLanguage(tagstr);
+                        ((Label)ctl.Controls[i]).Text = tagstr;
                 }
                 else if ((ctl.Controls[i].GetType().Name == "Button") && (ctl.Controls[i].Name.Substring(0, 3) == "btn"))
                 {
                     tagstr = ctl.Controls[i].Name.Substring(3);
                     tagstr = this.languages.getNameLanguage(tagstr);
                     if (tagstr != "")
-                        ((Button)ctl.Controls[i]).Text = this.languages.getNameLanguage(tagstr);
+                        ((Button)ctl.Controls[i]).Text = tagstr;
                 }
                 else if ((ctl.Controls[i].GetType().Name == "MyButton") && (ctl.Controls[i].Name.Substring(0, 3) == "btn"))
                 {
                     tagstr = ctl.Controls[i].Name.Substring(3);
                     tagstr = this.languages.getNameLanguage(tagstr);
                     if (tagstr != "")
-                        ((MyControls.MyButton)ctl.Controls[i]).Text = this.languages.getNameLanguage(tagstr);
+                        ((MyControls.MyButton)ctl.Controls[i]).Text = tagstr;
                 }
                 else if (ctl.Controls[i].GetType().Name == "Panel") 
                 {

@@ -22,9 +22,11 @@ namespace G3Set
         //默认的构造函数，创建Reader对象，初始化其属性
         public IniReader(String filename)
         {
-            StreamReader sReader = new StreamReader(filename, Encoding.UTF8);
-            readFile(sReader);
-            sReader.Close();
+            using (StreamReader sReader = new StreamReader(filename, Encoding.UTF8))
+            {
+                readFile(sReader);
+                sReader.Close();
+            }
         }
 
         public IniReader(string[] sa)
@@ -51,9 +53,9 @@ namespace G3Set
             line = line.Trim();
             String section;
             MyProperties newSection;
-            // Any line containing '[' starts a new section; a section name that repeats makes
+            // A line starting with '[' starts a new section; a section name that repeats makes
             // Hashtable.Add throw.
-            if (line.IndexOf('[') != -1)
+            if (line.IndexOf('[') == 0)
             {
                 section = ReadSection(line);
                 currentsection = section;
@@ -69,7 +71,9 @@ namespace G3Set
                 String key = line.Substring(0, delimit).Trim();
                 // Only the first '=' splits the line, so the value may itself contain '='.
                 String value = line.Substring(delimit + 1).Trim();
-                ((MyProperties)sets[currentsection]).put(key, value);
+                // A key before the first section belongs to none and is skipped.
+                if (sets.ContainsKey(currentsection))
+                    ((MyProperties)sets[currentsection]).put(key, value);
             }
 
         }

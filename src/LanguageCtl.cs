@@ -50,12 +50,13 @@ namespace G3Set
             // empty-text fallback in getNameLanguage cannot work.
             englishLanguages = (Dictionary<String, String>)this.languages["English"];
             currentlanguages = englishLanguages;
+            indexType = listLanguage.IndexOf("English");
         }
 
         public void setLanguage(int idx)
         {
-            // indexType starts at 0, so asking for index 0 changes nothing; this assumes the first
-            // listed language is the one already in use after loading.
+            // indexType is English's position after loading, so asking for that index changes
+            // nothing.
             if (indexType != idx)
             {
                 Type = listLanguage[idx];
@@ -85,6 +86,7 @@ namespace G3Set
             }
             englishLanguages = (Dictionary<String, String>)this.languages["English"];
             currentlanguages = englishLanguages;
+            indexType = listLanguage.IndexOf("English");
         }
         private void parseLine(String line)
         {

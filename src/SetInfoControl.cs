@@ -150,32 +150,36 @@ namespace G3Set
             return ba;
         }
 
-        public void writeFile(string content, string filename)
+        public bool writeFile(string content, string filename)
         {
             try
             {
-                StreamWriter sw = new StreamWriter(filename, false, Encoding.UTF8);
-                sw.Write(content);
-                sw.Close();
-
+                using (StreamWriter sw = new StreamWriter(filename, false, Encoding.UTF8))
+                {
+                    sw.Write(content);
+                    sw.Close();
+                }
+                return true;
             }
             catch (Exception ex)
             {
                 Console.WriteLine("异常:" + ex.Message);
+                return false;
             }
         }
 
         /// <summary>
         /// Writes each parameter that has a value as "#code=value*", one after another with no line
-        /// breaks; parameters whose value is an empty string are left out.
+        /// breaks; parameters whose value is an empty string are left out. Returns false, with the
+        /// error on the console, when the file cannot be written.
         /// </summary>
-        public void writeParams(string filename)
+        public bool writeParams(string filename)
         {
             string content = "";
             try
             {
+                using (StreamWriter sw = new StreamWriter(filename, false, Encoding.UTF8))
                 {
-                    StreamWriter sw = new StreamWriter(filename, false, Encoding.UTF8);
                     // Walks the count of names but indexes cameraParams, so the two lists are
                     // expected to have the same length.
                     for (int i = 0; i < currentCameraSet.names.Count; i++)
@@ -190,10 +194,12 @@ namespace G3Set
                     sw.Flush();
                     sw.Close();
                 }
+                return true;
             }
             catch (Exception ex)
             {
                 Console.WriteLine("异常:" + ex.Message);
+                return false;
             }
         }
 
@@ -253,6 +259,7 @@ namespace G3Set
 
             Console.WriteLine(txtfile);
             StreamReader sr = new StreamReader(txtfile);
+            sr.Close();
         }
     }
 }

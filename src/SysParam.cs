@@ -49,12 +49,12 @@ namespace G3Set
         }
 
         /// <summary>
-        /// When there are no options, the current value is added as the only option, which changes
-        /// the list as a side effect of this getter.
+        /// When there are no options, the current value, if one was set, is added as the only
+        /// option, which changes the list as a side effect of this getter.
         /// </summary>
         public List<string> getOptionname()
         {
-            if ((optionname.Count == 0)&&(value != ""))
+            if ((optionname.Count == 0)&&(value != "")&&(value != null))
             {
                 optionname.Add(value);
             }

@@ -45,7 +45,7 @@ namespace G3Set
                         {
                             string n1 = names[i].Substring(0, names[i].Length - 7);
                             int idx = names.IndexOf(n1);
-                            if(idx >=0)
+                            if(idx >=0 && idx < i)
                             {
                                 values[idx] = value;
                                 sysParams[idx].setValue(value);
@@ -72,8 +72,7 @@ namespace G3Set
             // single value, under the window type; getDeviceWin reads this table back.
             for (int i = 0; i < names.Count(); i++)
             {
-                // Any name shorter than four characters makes Substring throw here.
-                if (names[i].Substring(0, 4).ToUpper() == "Win_".ToUpper())
+                if (names[i].ToUpper().StartsWith("Win_".ToUpper()))
                 {
                     string partb = names[i].Substring(4);
                     indexDou = partb.IndexOf("_");

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using G3Set;
@@ -16,11 +17,28 @@ public class MainWindowTests : App
     }
 
     [Fact]
+    public void StartTakesShortKeysBracketsInAValueAndADefaultKeyBeforeItsBase()
+    {
+        Main.setinfo.writeEnCryptFile("[System]\nId = 7\nVersion = 1.3 [beta]\nLanguageDefault = Deutsch\n"
+            + "Language = English, Deutsch\nDeviceModel = CAM-100\nWin_CameraSet_01 = CAM-100\n", Here + "\\System\\System.cfg");
+        var main = new FormMain();
+        main.Show();
+        Assert.Equal("1.3 [beta]", Get<Label>(main, "vVersion").Text);
+        Assert.True(Get<Button>(main, "btnCameraSet").Enabled);
+        main.Dispose();
+    }
+
+    [Fact]
     public void ChoosingALanguageRelabelsTheWindow()
     {
+        // texts that are also keys are shown as they are, not looked up again
+        var german = (Dictionary<string, string>)Main.languages.languages["Deutsch"];
+        german["DeviceModel"] = "Language";
+        german["NetSet"] = "Exit";
         Get<ComboBox>(Main, "vLanguage").SelectedIndex = 1;
         Assert.Equal("Sprache", Get<Label>(Main, "lblLanguage").Text);
-        Assert.Equal("Gerätemodell", Get<Label>(Main, "lblDeviceModel").Text);
+        Assert.Equal("Language", Get<Label>(Main, "lblDeviceModel").Text);
+        Assert.Equal("Exit", Get<Button>(Main, "btnNetSet").Text);
         Assert.Equal("Beenden", Get<Button>(Main, "btnExit").Text);
 
         Get<ComboBox>(Main, "vLanguage").SelectedIndex = 0;
@@ -69,5 +87,11 @@ public class MainWindowTests : App
         Assert.Equal("Load", languages.getNameLanguage("Load"));
         Assert.Equal("1.2.0", languages.getNameLanguage("1.2.0"));
         Assert.Equal("", languages.getNameLanguage(null));
+
+        // English in use first, wherever the header lists it
+        languages = new LanguageCtl();
+        languages.InitLanguageCtl(new[] { "Key\tDeutsch\tEnglish", "Exit\tBeenden\tExit" });
+        languages.setLanguage(0);
+        Assert.Equal("Beenden", languages.getNameLanguage("Exit"));
     }
 }
