@@ -119,7 +119,6 @@ namespace G3Set
         private void loadCountry()
         {
             string strLine;
-            string lastcountry = "";
             string[] strItem;
             string[] temp = new string[9];
             string path = Environment.CurrentDirectory;
@@ -135,29 +134,28 @@ namespace G3Set
                 // Lines with one field or less (no tab) are skipped.
                 if (strItem.Count() > 1)
                 {
-                    // Grouping only works when all lines for a country are next to each other; a
-                    // country that comes back later is added to the list a second time.
-                    if (strItem[0] == lastcountry && strItem[0] != "")
+                    // A country that comes back later, after other countries' lines, gets its
+                    // operators added to its first entry.
+                    if (countrynames.Contains(strItem[0]) && strItem[0] != "")
                     {
-                        // Short lines are copied into a nine-slot buffer so that indexes 1 to 8
-                        // exist; the slots past the line's own fields are not cleared between
-                        // lines.
+                        // Short lines are copied into a new nine-slot buffer so that indexes 1 to 8
+                        // exist; the slots past the line's own fields stay null.
                         if (strItem.Count() < 9)
                         {
+                            temp = new string[9];
                             strItem.CopyTo(temp, 0);
                             strItem = temp;
                         }
                         Operator op = new Operator(strItem[1], strItem[2], strItem[3], strItem[4], strItem[5], strItem[6], strItem[7], strItem[8]);
-                        // IndexOf returns the first match, so when a country name appears twice,
-                        // the operators go to the first entry.
-                        countrys[countrynames.IndexOf(lastcountry)].operators.Add(op);
-                        countrys[countrynames.IndexOf(lastcountry)].opnames.Add(strItem[1]);
+                        countrys[countrynames.IndexOf(strItem[0])].operators.Add(op);
+                        countrys[countrynames.IndexOf(strItem[0])].opnames.Add(strItem[1]);
                     }
                     else
                     {
                         Country country = new Country();
                         if (strItem.Count() < 9)
                         {
+                            temp = new string[9];
                             strItem.CopyTo(temp, 0);
                             strItem = temp;
                         }
@@ -168,7 +166,6 @@ namespace G3Set
                         country.operators.Add(op);
                         countrys.Add(country);
                         countrynames.Add(strItem[0]);
-                        lastcountry = strItem[0];
                     }
                 }
             }
@@ -189,7 +186,7 @@ namespace G3Set
                     // it is shown.
                     str = mainForm.languages.getNameLanguage(str);
                     if (str != "")
-                        ((Label)ctl.Controls[i]).Text = mainForm.languages.getNameLanguage(str);
+                        ((Label)ctl.Controls[i]).Text = str;
                 }
                 else
                     if (ctl.Controls[i].GetType().Name == "Button" && ctl.Controls[i].Name.Substring(0, 3) == "btn") //按钮
@@ -197,7 +194,7 @@ namespace G3Set
                         str = ctl.Controls[i].Name.Substring(3);
                         str = mainForm.languages.getNameLanguage(str);
                         if (str != "")
-                            ((Button)ctl.Controls[i]).Text = mainForm.languages.getNameLanguage(str);
+                            ((Button)ctl.Controls[i]).Text = str;
                     }
                     else
                         if (ctl.Controls[i].GetType().Name == "MyButton" && ctl.Controls[i].Name.Substring(0, 3) == "btn") //按钮
@@ -205,7 +202,7 @@ namespace G3Set
                             str = ctl.Controls[i].Name.Substring(3);
                             str = mainForm.languages.getNameLanguage(str);
                             if (str != "")
-                                ((MyControls.MyButton)ctl.Controls[i]).Text = mainForm.languages.getNameLanguage(str);
+                                ((MyControls.MyButton)ctl.Controls[i]).Text = str;
                         }
                         else
                             if (ctl.Controls[i].GetType().Name == "RadioButton" && ctl.Controls[i].Name.Substring(0, 1) == "v") //按钮
@@ -217,7 +214,7 @@ namespace G3Set
                                 str = str.Substring(idx + 1);
                                 str = mainForm.languages.getNameLanguage(str);
                                 if (str != "")
-                                    ((RadioButton)ctl.Controls[i]).Text = mainForm.languages.getNameLanguage(str);
+                                    ((RadioButton)ctl.Controls[i]).Text = str;
                             }
                             else
                                 if (ctl.Controls[i].GetType().Name == "Panel")//面板
@@ -549,9 +546,9 @@ namespace G3Set
         //检查数据格式
         private bool checkEmail(string str)
         {
-            // Only needs an '@' at position 2 or later: "ab@x" passes, "a@x" and "abc" do not.
+            // Only needs an '@' after at least one character: "a@x" passes, "@x" and "abc" do not.
             int idx = str.IndexOf('@');
-            if (idx > 1)
+            if (idx > 0)
             {
                 return true;
             }
@@ -578,15 +575,12 @@ namespace G3Set
         private bool checkPhone(string str)
         {
             string temp = str.Trim();
-            // Only inputs shorter than six characters are checked. Their first character is
-            // dropped and the rest must be digits, so "+1234" passes and "+12a" fails. Six or more
-            // characters are accepted as they are.
-            if (temp.Length < 6) //不满6为是国家编码加上区号
-            {
+            // A leading '+' is dropped and the rest, whatever its length, must be digits, so
+            // "+1234" and "+1234567890" pass while "+12a" and "+123456789a" fail.
+            if (temp.StartsWith("+"))
                 temp = temp.Substring(1);
-                if (!checkNumber(temp))
-                    return false;
-            }
+            if (!checkNumber(temp))
+                return false;
             return true;
         }
 
@@ -709,17 +703,20 @@ namespace G3Set
                 setParams(this);
                 if (txtSelect.Text == "")
                     txtSelect.Text = Environment.CurrentDirectory;
-                writeParams(txtSelect.Text + "\\NetSet.cfg");
-                MessageBox.Show(mainForm.languages.getNameLanguage("Generate file Success"));
+                if (writeParams(txtSelect.Text + "\\NetSet.cfg"))
+                    MessageBox.Show(mainForm.languages.getNameLanguage("Generate file Success"));
+                else
+                    MessageBox.Show(mainForm.languages.getNameLanguage("Generate file Fail"));
             }
         }
 
         /// <summary>
         /// Writes each enabled parameter with a value and a code as "#code=value*", one after
         /// another. For code A and value 5 followed by code B and value 1, the data is
-        /// "#A=5*#B=1*". Errors are written to the console, and no message reaches the user.
+        /// "#A=5*#B=1*". Returns false, with the error on the console, when the file cannot be
+        /// written.
         /// </summary>
-        public void writeParams(string filename)
+        public bool writeParams(string filename)
         {
             string data = "";
             try
@@ -742,10 +739,12 @@ namespace G3Set
                     }
                 }
                 mainForm.setinfo.writeEnCryptFile(data, filename);
+                return true;
             }
             catch (Exception ex)
             {
                 Console.WriteLine("异常:" + ex.Message);
+                return false;
             }
         }
 
@@ -1024,8 +1023,10 @@ namespace G3Set
             {
                 setParams(this);
                 string path = Environment.CurrentDirectory;
-                writeParams(path + "\\System\\NetSetDefault.cfg");
-                MessageBox.Show(mainForm.languages.getNameLanguage("Save Success"));
+                if (writeParams(path + "\\System\\NetSetDefault.cfg"))
+                    MessageBox.Show(mainForm.languages.getNameLanguage("Save Success"));
+                else
+                    MessageBox.Show(mainForm.languages.getNameLanguage("Generate file Fail"));
             }
         }
 }

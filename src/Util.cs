@@ -42,7 +42,7 @@ namespace G3Set
 
             int index = str.IndexOf( '@' );
             //找得到
-            if (index > 1)
+            if (index > 0)
             {
                 return true;
             }
@@ -83,17 +83,10 @@ namespace G3Set
         public static bool checkPhone(string str)
         {
             string tmp = str.Trim();
-            if (tmp.Substring( 0, 1 ) == "+") tmp = tmp.Substring( 1 );
-            // Only inputs shorter than 6 characters are inspected further; 6 or more are accepted
-            // as they are.
-            if (tmp.Length < 6)
-            {
-                // Drops the first character before the digit test, so "-1234" passes while "12a"
-                // fails.
-                tmp = tmp.Substring(1);
-                bool res = checkNumber(tmp);
-                if (!res) return false;
-            }
+            if (tmp.StartsWith( "+" )) tmp = tmp.Substring( 1 );
+            // The rest, whatever its length, must be digits, so an empty entry fails.
+            bool res = checkNumber(tmp);
+            if (!res) return false;
             return true;
         }
         public static bool checkURL(string str)

@@ -34,8 +34,11 @@ public class NetSetTests : App
     [Fact]
     public void OpenShowsTheNetValuesAndTheOperatorTable()
     {
+        // a text that is also a key is shown as it is, not looked up again
+        Main.languages.currentlanguages["Country"] = "NetMode";
         FormNetSet form = Net();
         Assert.Equal("Send Server", Text(form, "lblSendServer"));
+        Assert.Equal("NetMode", Text(form, "lblCountry"));
         Assert.Equal("Send Server format like smtp.***.***", Field<ToolTip>(form, "toolTip1").GetToolTip(Get<TextBox>(form, "vSendServer")));
         Assert.Equal("Auto", Text(form, "vFillMode"));
         Assert.Equal("1h", Text(form, "vSendInterval"));
@@ -126,6 +129,10 @@ public class NetSetTests : App
         Assert.Equal("#51=0*#52=2*#55=+15550100*#56=mms.alpha*#57=http://mms.alpha.example/mms*"
             + "#58=proxy.alpha.example*#59=8080*#67=3*#68=alpha*#69=alpha*", Write(form, file));
         Assert.True(File.Exists(Path.Combine(Here, "Config", "NetSet.cfg")));
+
+        // a folder that is not there: no success, no file
+        Assert.False(form.writeParams(Here + "\\missing\\NetSet.cfg"));
+        Assert.False(Directory.Exists(Path.Combine(Here, "missing")));
     }
 
     [Fact]
@@ -214,8 +221,8 @@ public class NetSetTests : App
         using (var form = new FormNetSet())
         {
             Func<string, string, bool> check = (method, input) => (bool)Call(form, method, input);
-            Assert.True(check("checkEmail", "ab@x"));
-            Assert.False(check("checkEmail", "a@x"));
+            Assert.True(check("checkEmail", "a@x"));
+            Assert.False(check("checkEmail", "@x"));
             Assert.False(check("checkEmail", "abc"));
             Assert.True(check("checkNumber", " 465 "));
             Assert.False(check("checkNumber", "46a"));
