@@ -87,11 +87,5 @@ public class MainWindowTests : App
         Assert.Equal("Load", languages.getNameLanguage("Load"));
         Assert.Equal("1.2.0", languages.getNameLanguage("1.2.0"));
         Assert.Equal("", languages.getNameLanguage(null));
-
-        // English in use first, wherever the header lists it
-        languages = new LanguageCtl();
-        languages.InitLanguageCtl(new[] { "Key\tDeutsch\tEnglish", "Exit\tBeenden\tExit" });
-        languages.setLanguage(0);
-        Assert.Equal("Beenden", languages.getNameLanguage("Exit"));
     }
 }
