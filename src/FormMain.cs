@@ -51,7 +51,6 @@ namespace G3Set
                 LoadLanguage();
                 this.loadlbls(this);
                 this.loadvalues(this);
-                System.Collections.Hashtable test = this.languages.languages;
                 status = 1;
             }        
 
@@ -61,22 +60,21 @@ namespace G3Set
         {
             // Resolved against the current working directory, so the System folder must sit where
             // the program is started from.
-            string _proScrectio = Environment.CurrentDirectory;//获得当前文件路径
+            string path = Environment.CurrentDirectory;//获得当前文件路径
 
-            string scretInfo = setinfo.readEnCryptFile(_proScrectio + @"\System\System.cfg");
+            string content = setinfo.readEnCryptFile(path + @"\System\System.cfg");
             // Splitting on CR and LF with empty entries removed drops blank lines and handles both
             // CRLF and LF endings.
-            string[] strArray = scretInfo.Split(new char[2] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            string[] strArray = content.Split(new char[2] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
             IniReader Ini = new IniReader(strArray);
-            MyProperties sections = new MyProperties();
-            sections = Ini.getAllSection();
+            MyProperties sections = Ini.getAllSection();
             systemset.initSet(sections);
         }
         private void LoadLanguage()
         {
-            string _proScrectio = Environment.CurrentDirectory;//获得当前文件路径
-            string scretInfo = setinfo.readEnCryptFile(_proScrectio + @"\System\Language.cfg");
-            string[] strArray = scretInfo.Split(new char[2] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            string path = Environment.CurrentDirectory;//获得当前文件路径
+            string content = setinfo.readEnCryptFile(path + @"\System\Language.cfg");
+            string[] strArray = content.Split(new char[2] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
             // read the language information from .cfg
             this.languages.InitLanguageCtl(strArray);
         }
@@ -129,7 +127,7 @@ namespace G3Set
         private void loadvalues(Control ctl)
         {
             string tagstr;
-            SysParam syspara = new SysParam();
+            SysParam syspara;
             for (int i = 0; i < ctl.Controls.Count; i++)
             {
                 // A ComboBox named "v" plus a parameter name is filled from that parameter's
@@ -207,7 +205,7 @@ namespace G3Set
         private void loadLanValue(Control ctl)
         {
             string tagstr;
-            SysParam syspara = new SysParam();
+            SysParam syspara;
             for (int i = 0; i < ctl.Controls.Count; i++)
             {
                 if ((ctl.Controls[i].GetType().Name == "ComboBox") && (ctl.Controls[i].Name.Substring(0, 1) == "v"))
