@@ -342,7 +342,7 @@ namespace G3Set
             this.vTimeLapse.Name = "vTimeLapse";
             this.vTimeLapse.Size = new System.Drawing.Size(193, 28);
             this.vTimeLapse.TabIndex = 1;
-            this.vTimeLapse.SelectedIndexChanged += new System.EventHandler(this.vInterval_SelectedIndexChanged);
+            this.vTimeLapse.SelectedIndexChanged += new System.EventHandler(this.vTimeLapse_SelectedIndexChanged);
             // 
             // lblTimeLapse
             // 
@@ -376,7 +376,7 @@ namespace G3Set
             this.vPIRInterval.Name = "vPIRInterval";
             this.vPIRInterval.Size = new System.Drawing.Size(193, 28);
             this.vPIRInterval.TabIndex = 1;
-            this.vPIRInterval.SelectedIndexChanged += new System.EventHandler(this.vTimeLapse_SelectedIndexChanged);
+            this.vPIRInterval.SelectedIndexChanged += new System.EventHandler(this.vPIRInterval_SelectedIndexChanged);
             // 
             // lblPIRInterval
             // 

@@ -45,9 +45,9 @@ namespace G3Set
             }
         }
 
-        private void FormCameraSet_FormClosed(object C, System.Windows.Forms.FormClosedEventArgs e)
+        private void FormCameraSet_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
-            btnExit_Click(C, e);
+            btnExit_Click(sender, e);
         }
 
         private void FormCameraSet_Load(object sender, EventArgs e)
@@ -625,7 +625,7 @@ namespace G3Set
             }
         }
 
-        private void vInterval_SelectedIndexChanged(object sender, EventArgs e)
+        private void vTimeLapse_SelectedIndexChanged(object sender, EventArgs e)
         {
             checkInterval();
         }
@@ -666,10 +666,10 @@ namespace G3Set
         }
 
         /// <summary>
-        /// This handler is attached to vPIRInterval. If PIR interval is set to anything but Off,
-        /// time lapse is set back to Off, so the two settings never both stay active.
+        /// If PIR interval is set to anything but Off, time lapse is set back to Off, so the two
+        /// settings never both stay active.
         /// </summary>
-        private void vTimeLapse_SelectedIndexChanged(object sender, EventArgs e)
+        private void vPIRInterval_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cameraset.getParam("PIRInterval").getOptName(vPIRInterval.SelectedIndex).ToUpper() != "OFF")
             {

@@ -302,7 +302,7 @@ namespace G3Set
             this.vNetMode_EMail.TabIndex = 4;
             this.vNetMode_EMail.Text = "EMail";
             this.vNetMode_EMail.UseVisualStyleBackColor = true;
-            this.vNetMode_EMail.CheckedChanged += new System.EventHandler(this.vNetMode_SMTP_CheckedChanged);
+            this.vNetMode_EMail.CheckedChanged += new System.EventHandler(this.vNetMode_EMail_CheckedChanged);
             // 
             // panel6
             // 

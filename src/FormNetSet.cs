@@ -842,7 +842,7 @@ namespace G3Set
             setParams(this);  //数据保存
         }
 
-        private void vNetMode_SMTP_CheckedChanged(object sender, EventArgs e)
+        private void vNetMode_EMail_CheckedChanged(object sender, EventArgs e)
         {
             checkMode();
         }
