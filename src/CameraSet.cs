@@ -53,9 +53,7 @@ namespace G3Set
             // leaves this set's parameters as they are.
             for (int i = 0; i < cameraParams.Count(); i++)
             {
-                CameraParam temp = new CameraParam();
-                temp = cameraParams[i].clone();
-                cs.cameraParams.Add(temp);
+                cs.cameraParams.Add(cameraParams[i].clone());
             }
 
             for (int i = 0; i < status.Count(); i++)
@@ -119,7 +117,7 @@ namespace G3Set
 
                 if (str != "")//the last one
                 {
-                    string temp = str.Substring(0).Trim();
+                    string temp = str.Trim();
                     int opcode = temp.IndexOf('(');
                     if (opcode > 0)
                     {

@@ -117,7 +117,7 @@ namespace G3Set
             {
                 for (int i = 0; i < ctl.Controls.Count; i++)
                 {
-                    CameraParam param = new CameraParam();
+                    CameraParam param;
                     if (ctl.Controls[i].GetType().Name == "ComboBox" && ctl.Controls[i].Name.Substring(0, 1) == "v")
                     {
                         name = ctl.Controls[i].Name.Substring(1);
@@ -211,8 +211,6 @@ namespace G3Set
                         // "Timer". This matches every TimerN whose number is one digit.
                         if (name.Substring(0, index - 1) == "Timer")
                         {
-                            string tmpValue = param.getValue();
-
                             if (param.getValue() != null)
                             {
                                 if (param.getValue().Trim() != "" && param.getValue().Trim() != ":-:")
@@ -273,7 +271,6 @@ namespace G3Set
             // discards any edits and loaded file values.
             if (mainForm.setinfo.currentCameraSet != null)
             {
-                this.cameraset = null;
                 this.cameraset = mainForm.setinfo.currentCameraSet.clone();
                 loadvalues(this);
             }
@@ -354,7 +351,6 @@ namespace G3Set
                         // the four boxes when the vTimerN_On button is handled.
                         if (name.Substring(0, 5) != "Timer")
                         {
-                            CameraParam param = cameraset.getParam(name);
                             cameraset.cameraParams[subindex].setValue(((TextBox)ctl.Controls[i]).Text);
                         }
                     }

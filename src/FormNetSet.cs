@@ -120,7 +120,7 @@ namespace G3Set
         {
             string strLine;
             string[] strItem;
-            string[] temp = new string[9];
+            string[] temp;
             string path = Environment.CurrentDirectory;
             string data = mainForm.setinfo.readEnCryptFile(path + "\\System\\Operator.cfg");
             // Splitting on both '\n' and '\r' and dropping empty entries handles both Windows and
@@ -160,7 +160,6 @@ namespace G3Set
                             strItem = temp;
                         }
                         Operator op = new Operator(strItem[1], strItem[2], strItem[3], strItem[4], strItem[5], strItem[6], strItem[7], strItem[8]);
-                        string name = strItem[1];
                         country.Name = strItem[0];
                         country.opnames.Add(strItem[1]);
                         country.operators.Add(op);
@@ -250,13 +249,11 @@ namespace G3Set
             string name;
             int idx;
             CameraParam cp;
-            string value = "";
             int i;
             if (cameraset != null)
             {
                 for (i = 0; i < ctl.Controls.Count; i++)
                 {
-                    cp = new CameraParam();
                     if (ctl.Controls[i].GetType().Name == "ComboBox" && ctl.Controls[i].Name.Substring(0, 1) == "v")//下拉控件
                     {
                         name = ctl.Controls[i].Name.Substring(1);
@@ -354,9 +351,6 @@ namespace G3Set
                                 idx = name.IndexOf('_');
                                 string paramname = name.Substring(0, idx);
                                 cp = cameraset.getParam(paramname);
-                                // getValue is called before the null check below, so a missing
-                                // parameter would fail here first.
-                                value = cp.getValue();
                                 if (cameraset.getParam(paramname) == null)//没有找到 使用文件的默认值
                                 {
                                     paramname = name.Substring(idx + 1).ToUpper();
@@ -415,7 +409,6 @@ namespace G3Set
         {
             if (mainForm.setinfo.currentCameraSet != null)
             {
-                cameraset = null;
                 cameraset = mainForm.setinfo.currentCameraSet.clone();  //当前摄像机使用的配置
                 loadvalues(this, 1);  //显示默认值 
             }
@@ -430,7 +423,6 @@ namespace G3Set
         {
             string name;
             int idx;
-            string value;
             for (int i = 0; i < ctl.Controls.Count; i++)
             {
                 if (ctl.Controls[i].GetType().Name == "ComboBox" && ctl.Controls[i].Name.Substring(0, 1) == "v")//下拉控件 
@@ -467,7 +459,6 @@ namespace G3Set
                     {
                         name = ctl.Controls[i].Name.Substring(1);
                         idx = cameraset.names.IndexOf(name);
-                        value = ((TextBox)ctl.Controls[i]).Text;
                         if (idx != -1)
                         {
                             cameraset.cameraParams[idx].setValue(((TextBox)ctl.Controls[i]).Text);

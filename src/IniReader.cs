@@ -108,8 +108,7 @@ namespace G3Set
             MyProperties sets = new MyProperties();
             for(int i = 0; i < sections.Count();i++)
             {
-                MyProperties set = new MyProperties();
-                set = (MyProperties)this.sets[sections[i]];
+                MyProperties set = (MyProperties)this.sets[sections[i]];
                 sets.lkeys.AddRange(set.lkeys);
                 sets.lvalues.AddRange(set.lvalues);
             }
@@ -128,7 +127,7 @@ namespace G3Set
             }
             else
             {
-                String value = (String)sets.getProperty(name);
+                String value = sets.getProperty(name);
                 return value;
             }
         }
