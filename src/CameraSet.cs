@@ -221,13 +221,13 @@ namespace G3Set
                 // The '#' that the written files put before each code is not part of the code.
                 string ParamCode = parts[i].Substring(0, index).TrimStart('#');
                 string ParamValue = parts[i].Substring(index + 1);
-                int directionindex = codes.IndexOf(ParamCode);
+                int codeindex = codes.IndexOf(ParamCode);
                 // Codes this set does not hold are skipped.
-                if (directionindex == -1) continue;
+                if (codeindex == -1) continue;
                 else
                 {
-                    values[directionindex] = ParamValue;
-                    cameraParams[directionindex].setValue(ParamValue);
+                    values[codeindex] = ParamValue;
+                    cameraParams[codeindex].setValue(ParamValue);
                 }
             }
         }

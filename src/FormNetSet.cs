@@ -181,8 +181,6 @@ namespace G3Set
                 if (ctl.Controls[i].GetType().Name == "Label" && ctl.Controls[i].Name.Substring(0, 3) == "lbl")//标签
                 {
                     str = ctl.Controls[i].Name.Substring(3);
-                    // The translated text is passed through getNameLanguage a second time before
-                    // it is shown.
                     str = mainForm.languages.getNameLanguage(str);
                     if (str != "")
                         ((Label)ctl.Controls[i]).Text = str;

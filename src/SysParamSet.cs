@@ -43,8 +43,8 @@ namespace G3Set
                         string defalt = names[i].Substring(names[i].Length - 7);
                         if(defalt.ToUpper() == "Default".ToUpper())
                         {
-                            string n1 = names[i].Substring(0, names[i].Length - 7);
-                            int idx = names.IndexOf(n1);
+                            string basename = names[i].Substring(0, names[i].Length - 7);
+                            int idx = names.IndexOf(basename);
                             if(idx >=0 && idx < i)
                             {
                                 values[idx] = value;
@@ -66,36 +66,35 @@ namespace G3Set
                 }
                 sysParams.Add(sysParam);
             }
-            string part2 = "";
-            string part3 = "";
-            // Each "Win_<type>_<rest>" key records <rest> for each of its options, or for its
+            string wintype = "";
+            string winstate = "";
+            // Each "Win_<type>_<state>" key records <state> for each of its options, or for its
             // single value, under the window type; getDeviceWin reads this table back.
             for (int i = 0; i < names.Count(); i++)
             {
                 if (names[i].ToUpper().StartsWith("Win_".ToUpper()))
                 {
-                    string partb = names[i].Substring(4);
-                    indexDou = partb.IndexOf("_");
+                    string rest = names[i].Substring(4);
+                    indexDou = rest.IndexOf("_");
                     // A Win_ key with no second underscore gives an index of -1, and Substring
                     // throws.
-                    part2 = partb.Substring(0, indexDou);
-                    part3 = partb.Substring(indexDou + 1);
-                    if (!windowset.ContainsKey(part2))
+                    wintype = rest.Substring(0, indexDou);
+                    winstate = rest.Substring(indexDou + 1);
+                    if (!windowset.ContainsKey(wintype))
                     {
                        
                         Hashtable hs = new Hashtable();
-                        part2 = partb.Substring(0, indexDou);
-                        windowset.Add(part2, hs);
+                        windowset.Add(wintype, hs);
                     }
                     if (sysParams[i].getOptionname().Count() > 0)
                     {
                       
                         for (int j = 0; j < sysParams[i].getOptionname().Count(); j++)
                         {
-                            ((Hashtable)windowset[part2]).Add(sysParams[i].getOptionname()[j], part3);
+                            ((Hashtable)windowset[wintype]).Add(sysParams[i].getOptionname()[j], winstate);
                         }
                     }
-                    else(((Hashtable)windowset[part2])).Add(sysParams[i].getValue(), part3);
+                    else(((Hashtable)windowset[wintype])).Add(sysParams[i].getValue(), winstate);
                 }
             }
             return 0;

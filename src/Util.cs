@@ -144,8 +144,8 @@ namespace G3Set
             {
                 for (int i = 0; i < numbers.Length; i++)
                 {
-                    bool isMail = checkPhone(numbers[i]);
-                    if (!isMail)
+                    bool isPhone = checkPhone(numbers[i]);
+                    if (!isPhone)
                     {
                         res = false;
                         break;
