@@ -614,9 +614,9 @@ namespace G3Set
                 mainForm.setinfo.writeEnCryptFile(buf, filename);
                 return true;
             }
-            catch (Exception s)
+            catch (Exception ex)
             {
-                Console.WriteLine("异常:" + s.Message);
+                Console.WriteLine("异常:" + ex.Message);
                 return false;
             }
         }
